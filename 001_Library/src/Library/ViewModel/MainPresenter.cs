@@ -5,6 +5,7 @@ using System;
 using Library.BusinessModel;
 using Library.Algorithms;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 
 namespace Library.ViewModel
 {
@@ -29,11 +30,11 @@ namespace Library.ViewModel
         {
             // Patterns may be separated by commas or semicolons; empty pieces such as in
             // "*.txt;;*.jpg" are dropped.
+            var scannedFiles = new HashSet<string>();
             foreach (var filterPattern in FilterPatterns.Split(new[]{",", ";"}, StringSplitOptions.RemoveEmptyEntries))
             {
-                // A file matching two patterns is listed, hashed and stored twice, so it can pair
-                // with itself.
-                var files = Directory.GetFiles(DirectoryPath, filterPattern, SearchOption.AllDirectories);
+                // A file matching two patterns is scanned once, under the first pattern that lists it.
+                var files = Directory.GetFiles(DirectoryPath, filterPattern, SearchOption.AllDirectories).Where(scannedFiles.Add);
                 foreach (var file in files)
                 {
                     // A failure on one file is logged and the scan moves on to the next file.
