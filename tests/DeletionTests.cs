@@ -10,6 +10,8 @@ using Xunit;
 
 namespace Tests
 {
+    // Mono's Windows Forms can fail to open the display when two threads start it at once.
+    [Collection("Forms")]
     public class DeletionTests
     {
         [Fact]
