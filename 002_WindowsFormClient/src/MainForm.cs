@@ -49,7 +49,8 @@ namespace WindowsFormClient
             exceptionWindow.Show();
 
             // Polls both queues, taking one message from each per spin. The text box keeps only
-            // the latest file message. After completed, it drains the rest and cancels itself.
+            // the latest file message, set on the UI thread. After completed, it drains the rest
+            // and cancels itself.
             Task.Run(() =>
             {
                 var spinWait = new SpinWait();
@@ -63,7 +64,7 @@ namespace WindowsFormClient
 
                     if (presenter.Messages.TryDequeue(out var message))
                     {
-                        TextBoxCurrentFile.Text = message;
+                        TextBoxCurrentFile.BeginInvoke(new Action(() => TextBoxCurrentFile.Text = message));
                     }
 
                     if (completed)
@@ -75,7 +76,7 @@ namespace WindowsFormClient
 
                         while (presenter.Messages.TryDequeue(out var message0))
                         {
-                            TextBoxCurrentFile.Text = message0;
+                            TextBoxCurrentFile.BeginInvoke(new Action(() => TextBoxCurrentFile.Text = message0));
                         }
 
                         tokenSource.Cancel();
