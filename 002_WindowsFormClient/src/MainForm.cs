@@ -24,6 +24,8 @@ namespace WindowsFormClient
             {
                 TextBoxFolder.Text = folderBrowserDialog.SelectedPath;
             }
+
+            folderBrowserDialog.Dispose();
         }
 
 

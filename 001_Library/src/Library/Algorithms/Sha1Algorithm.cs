@@ -15,10 +15,10 @@ namespace Library.Algorithms
         public Task<Checksum> FetchChecksum(string filePath)
         {
             var fileInfo = new FileInfo(filePath);
-            var sha1 = SHA1.Create();
 
-            // The stream is disposed before the task is returned, because the hash is already
-            // computed.
+            // The hash object and the stream are disposed before the task is returned, because
+            // the hash is already computed.
+            using (var sha1 = SHA1.Create())
             using (var sourceStream = File.OpenRead(filePath))
             {
 
