@@ -28,6 +28,7 @@ namespace WindowsFormClient
                 TextBoxSelectedFilesSize.Text = Convert.ToString(GetTotalSize(SameFileEntryStore));
             };
             _timer.Start();
+            Disposed += (obj, e) => _timer.Dispose();
 
         }
 
@@ -107,6 +108,7 @@ namespace WindowsFormClient
             };
 
             choiceForm.ShowDialog();
+            choiceForm.Dispose();
             // The dialog is modal, so this runs after ClosingAction has updated OnlyRemain1. The
             // refresh repaints that change.
             DataGridViewDeletion.Refresh();
