@@ -207,7 +207,7 @@ namespace WindowsFormClient
                 if ((bool)cell.Value)
                 {
                     ((SameFileEntry)cell.OwningRow.DataBoundItem).FileEntries.ForEach(it => it.NeedDeletion = true);
-                    ((SameFileEntry)cell.OwningRow.DataBoundItem).FileEntries.First().NeedDeletion = false;
+                    ((SameFileEntry)cell.OwningRow.DataBoundItem).FileEntries.Take(1).ForEach(it => it.NeedDeletion = false);
                 }
             }
         }
