@@ -66,7 +66,7 @@ namespace WindowsFormClient
             this.DataGridViewDeletion.Name = "DataGridViewDeletion";
             this.DataGridViewDeletion.Size = new System.Drawing.Size(681, 419);
             this.DataGridViewDeletion.TabIndex = 0;
-            this.DataGridViewDeletion.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridViewDeletion_CellContentDoubleClick);
+            this.DataGridViewDeletion.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridViewDeletion_CellDoubleClick);
             this.DataGridViewDeletion.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridViewDeletion_CellValueChanged);
             // 
             // FileName

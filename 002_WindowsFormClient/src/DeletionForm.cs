@@ -82,7 +82,7 @@ namespace WindowsFormClient
             }
         }
 
-        private void DataGridViewDeletion_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void DataGridViewDeletion_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             var dataGridViewRow = DataGridViewDeletion.Rows[e.RowIndex];
             var sameFileEntry = (SameFileEntry)dataGridViewRow.DataBoundItem;
