@@ -185,14 +185,11 @@ namespace WindowsFormClient
 
             foreach (var sameFileEntry in store.Where(it => it.NeedDeletion))
             {
-                IEnumerable<FileEntry> fileEntries;
-                list.AddRange((
-                    fileEntries = sameFileEntry.FileEntries
-                        .Where(it => it.NeedDeletion)).Select(it => it.FilePath));
+                list.AddRange(sameFileEntry.FileEntries
+                    .Where(it => it.NeedDeletion).Select(it => it.FilePath));
             }
 
-            var files = list.ToArray();
-            return files;
+            return list.ToArray();
         }
 
         /// <summary>
@@ -230,8 +227,7 @@ namespace WindowsFormClient
             }
 
 
-            var totalMb = totalSize / 1024;
-            return totalMb;
+            return totalSize / 1024;
         }
     }
 }

@@ -14,8 +14,6 @@ namespace Library.Algorithms
 
         public Task<Checksum> FetchChecksum(string filePath)
         {
-            var fileInfo = new FileInfo(filePath);
-
             // The hash object and the stream are disposed before the task is returned, because
             // the hash is already computed.
             using (var sha1 = SHA1.Create())

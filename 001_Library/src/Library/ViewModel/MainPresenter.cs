@@ -40,7 +40,7 @@ namespace Library.ViewModel
                     // A failure on one file is logged and the scan moves on to the next file.
                     try
                     {
-                        Messages.Enqueue($"{file}");
+                        Messages.Enqueue(file);
 
                         var fileInfo = new FileInfo(file);
                         var checksum = await Algorithm.FetchChecksum(file);
