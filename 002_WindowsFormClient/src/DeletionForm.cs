@@ -92,18 +92,18 @@ namespace WindowsFormClient
             };
 
             choiceForm.RefreshDataGridView();
-            choiceForm.ClosingAction = sameFileEntry1 =>
+            choiceForm.ClosingAction = editedEntry =>
             {
                 // OnlyRemain1 is true when exactly one file is left unmarked. For example, 4 files
                 // with 3 marked gives true. It does not matter which file is the unmarked one.
-                if (sameFileEntry1.FileEntries.Count(it => it.NeedDeletion) + 1 ==
-                    sameFileEntry1.FileEntries.Count)
+                if (editedEntry.FileEntries.Count(it => it.NeedDeletion) + 1 ==
+                    editedEntry.FileEntries.Count)
                 {
-                    sameFileEntry1.OnlyRemain1 = true;
+                    editedEntry.OnlyRemain1 = true;
                 }
                 else
                 {
-                    sameFileEntry1.OnlyRemain1 = false;
+                    editedEntry.OnlyRemain1 = false;
                 }
             };
 
@@ -144,21 +144,21 @@ namespace WindowsFormClient
                             form.AppendMessage(message);
                         }
 
-                        if (presenter.ExceptionMessages.TryDequeue(out var message1))
+                        if (presenter.ExceptionMessages.TryDequeue(out var exMessage))
                         {
-                            exceptionWindow.AppendMessage(message1);
+                            exceptionWindow.AppendMessage(exMessage);
                         }
 
                         if (deletionCompleted)
                         {
-                            while (presenter.Messages.TryDequeue(out var message2))
+                            while (presenter.Messages.TryDequeue(out var remainingMessage))
                             {
-                                form.AppendMessage(message2);
+                                form.AppendMessage(remainingMessage);
                             }
 
-                            while (presenter.ExceptionMessages.TryDequeue(out var message3))
+                            while (presenter.ExceptionMessages.TryDequeue(out var remainingExMessage))
                             {
-                                exceptionWindow.AppendMessage(message3);
+                                exceptionWindow.AppendMessage(remainingExMessage);
                             }
 
                             tokenSource.Cancel();

@@ -71,14 +71,14 @@ namespace WindowsFormClient
 
                     if (completed)
                     {
-                        while (presenter.ExceptionMessages.TryDequeue(out var exMessage0))
+                        while (presenter.ExceptionMessages.TryDequeue(out var remainingExMessage))
                         {
-                            exceptionWindow.AppendMessage(exMessage0);
+                            exceptionWindow.AppendMessage(remainingExMessage);
                         }
 
-                        while (presenter.Messages.TryDequeue(out var message0))
+                        while (presenter.Messages.TryDequeue(out var remainingMessage))
                         {
-                            TextBoxCurrentFile.BeginInvoke(new Action(() => TextBoxCurrentFile.Text = message0));
+                            TextBoxCurrentFile.BeginInvoke(new Action(() => TextBoxCurrentFile.Text = remainingMessage));
                         }
 
                         tokenSource.Cancel();
